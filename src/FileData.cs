@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 using ImageMagick;
 using MetadataExtractor;
@@ -12,6 +13,11 @@ namespace RawExport
     /// </summary>
     class FileData
     {
+        /// <summary>
+        /// 日付の表示形式
+        /// </summary>
+        const string DateFormat = "yyyy-MM-dd HH:mm:ss";
+
         /// <summary>
         /// ファイル名
         /// </summary>
@@ -64,5 +70,25 @@ namespace RawExport
         /// null.
         /// </summary>
         public string? DateModifiedStr { set; get; } = null;
+
+        /// <summary>
+        /// 画像ファイルを読み込んで情報を作成する
+        /// </summary>
+        public FileData(string filePath)
+        {
+            FileName = Path.GetFileName(filePath);
+            Extension = Path.GetExtension(filePath);
+            long length = new FileInfo(filePath).Length;
+            FileSize = length < 1024 * 1024 ? $"{length / 1024.0:0.#} KB" : $"{length / (1024.0 * 1024.0):0.#} MB";
+            var info = new MagickImageInfo(filePath);
+            Dimension = $"{info.Width} x {info.Height}";
+            var dates = new FileDateInfo(filePath);
+            DateTaken = dates.DateTaken;
+            DateTakenStr = DateTaken?.ToString(DateFormat);
+            DateCreated = dates.DateCreated;
+            DateCreatedStr = DateCreated.ToString(DateFormat);
+            DateModified = dates.DateModified;
+            DateModifiedStr = DateModified.ToString(DateFormat);
+        }
     }
 }

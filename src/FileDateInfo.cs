@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 
 using ImageMagick;
 using MetadataExtractor;
@@ -26,5 +28,25 @@ namespace RawExport
         /// 変更日
         /// </summary>
         public DateTime DateModified { set; get; }
+
+        /// <summary>
+        /// ファイルの日付を読み込む（撮影日は Exif、なければ QuickTime のムービーヘッダーから）
+        /// </summary>
+        public FileDateInfo(string filePath)
+        {
+            var directories = ImageMetadataReader.ReadMetadata(filePath);
+            var exif = directories.OfType<ExifSubIfdDirectory>().FirstOrDefault();
+            var movieHeader = directories.OfType<QuickTimeMovieHeaderDirectory>().FirstOrDefault();
+            if (exif != null && exif.TryGetDateTime(ExifDirectoryBase.TagDateTimeOriginal, out DateTime taken))
+            {
+                DateTaken = taken;
+            }
+            else if (movieHeader != null && movieHeader.TryGetDateTime(QuickTimeMovieHeaderDirectory.TagCreated, out taken))
+            {
+                DateTaken = taken;
+            }
+            DateCreated = File.GetCreationTime(filePath);
+            DateModified = File.GetLastWriteTime(filePath);
+        }
     }
 }
