@@ -32,6 +32,8 @@ namespace RawExport
             this.buttonAddPictures = new System.Windows.Forms.ToolStripButton();
             this.buttonAddFolder = new System.Windows.Forms.ToolStripButton();
             this.buttonClearList = new System.Windows.Forms.ToolStripButton();
+            this.buttonConvertAll = new System.Windows.Forms.ToolStripButton();
+            this.buttonCancel = new System.Windows.Forms.ToolStripButton();
             this.dataGridView = new System.Windows.Forms.DataGridView();
             this.columnFile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.columnPath = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -54,7 +56,9 @@ namespace RawExport
             this.toolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.buttonAddPictures,
             this.buttonAddFolder,
-            this.buttonClearList});
+            this.buttonClearList,
+            this.buttonConvertAll,
+            this.buttonCancel});
             this.toolStrip.Name = "toolStrip";
             // 
             // buttonAddPictures
@@ -79,6 +83,20 @@ namespace RawExport
             this.buttonClearList.Name = "buttonClearList";
             this.buttonClearList.Text = global::RawExport.Properties.Resources.UI_ClearList;
             this.buttonClearList.Click += new System.EventHandler(this.buttonClearList_Click);
+            // 
+            // buttonConvertAll
+            // 
+            this.buttonConvertAll.Image = global::RawExport.Properties.Resources.imgConvert48;
+            this.buttonConvertAll.Name = "buttonConvertAll";
+            this.buttonConvertAll.Text = global::RawExport.Properties.Resources.Button_ConvertAll;
+            this.buttonConvertAll.Click += new System.EventHandler(this.buttonConvertAll_Click);
+            // 
+            // buttonCancel
+            // 
+            this.buttonCancel.Enabled = false;
+            this.buttonCancel.Name = "buttonCancel";
+            this.buttonCancel.Text = global::RawExport.Properties.Resources.Button_Cancel;
+            this.buttonCancel.Click += new System.EventHandler(this.buttonCancel_Click);
             // 
             // dataGridView
             // 
@@ -181,6 +199,8 @@ namespace RawExport
         private System.Windows.Forms.ToolStripButton buttonAddPictures;
         private System.Windows.Forms.ToolStripButton buttonAddFolder;
         private System.Windows.Forms.ToolStripButton buttonClearList;
+        private System.Windows.Forms.ToolStripButton buttonConvertAll;
+        private System.Windows.Forms.ToolStripButton buttonCancel;
         private System.Windows.Forms.DataGridView dataGridView;
         private System.Windows.Forms.DataGridViewTextBoxColumn columnFile;
         private System.Windows.Forms.DataGridViewTextBoxColumn columnPath;

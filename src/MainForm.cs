@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+
+using ImageMagick;
 
 using RawExport.Properties;
 
@@ -17,6 +20,16 @@ namespace RawExport
         /// 一覧に載せる画像の拡張子（画像ファイルのフィルタから）
         /// </summary>
         static readonly string[] ImageExtensions = Resources.Filter_ImageFiles.Split('|')[1].Split(';').Select(pattern => pattern.TrimStart('*')).ToArray();
+
+        /// <summary>
+        /// 変換の取り消しが求められたか
+        /// </summary>
+        bool cancelRequested = false;
+
+        /// <summary>
+        /// 各ファイルの変換の前に起こる進捗イベント
+        /// </summary>
+        internal event EventHandler<ProgressEventArgs>? ProgressChanged;
 
         /// <summary>
         /// メッセージを表示する処理（本文、タイトル）
@@ -71,6 +84,23 @@ namespace RawExport
         }
 
         /// <summary>
+        /// 一覧のファイルをすべて変換する
+        /// </summary>
+        async void buttonConvertAll_Click(object sender, EventArgs e)
+        {
+            await ConvertAllAsync();
+        }
+
+        /// <summary>
+        /// 変換を今のファイルの後で止める
+        /// </summary>
+        void buttonCancel_Click(object sender, EventArgs e)
+        {
+            cancelRequested = true;
+            statusLabel.Text = Resources.Status_Cancelling;
+        }
+
+        /// <summary>
         /// フォルダの画像ファイルを一覧に追加する
         /// </summary>
         internal void AddFolder(string folder)
@@ -98,6 +128,99 @@ namespace RawExport
                 }
             }
             statusLabel.Text = string.Format(Resources.Status_ReadyFilesLoaded, dataGridView.Rows.Count);
+        }
+
+        /// <summary>
+        /// 一覧のファイルを順に JPEG に変換し、各行に結果を書く
+        /// </summary>
+        internal async Task ConvertAllAsync()
+        {
+            List<DataGridViewRow> rows = dataGridView.Rows.Cast<DataGridViewRow>().ToList();
+            int total = rows.Count;
+            if (total == 0)
+            {
+                ShowMessage(Resources.Msg_NoFilesToProcess, Resources.Title_Information);
+                return;
+            }
+            cancelRequested = false;
+            SetConverting(true);
+            int converted = 0;
+            for (int i = 0; i < total; i++)
+            {
+                DataGridViewCellCollection cells = rows[i].Cells;
+                if (cancelRequested)
+                {
+                    cells[columnStatus.Index].Value = Resources.Status_FileCancelled;
+                    continue;
+                }
+                string fileName = (string)cells[columnFile.Index].Value;
+                OnProgressChanged(new ProgressEventArgs(i + 1, total, fileName));
+                string path = Path.Combine((string)cells[columnPath.Index].Value, fileName);
+                string status = await Task.Run(() => ConvertFile(path));
+                cells[columnStatus.Index].Value = status;
+                if (status == Resources.Status_FileConverted)
+                {
+                    converted++;
+                }
+            }
+            SetConverting(false);
+            if (cancelRequested)
+            {
+                statusLabel.Text = Resources.Status_Cancelled;
+                ShowMessage(string.Format(Resources.Msg_CancelledCount, converted), Resources.Title_Result);
+            }
+            else
+            {
+                statusLabel.Text = string.Format(Resources.Status_DoneProcessed, converted);
+                ShowMessage(string.Format(Resources.Msg_ProcessingComplete, converted), Resources.Title_Result);
+            }
+        }
+
+        /// <summary>
+        /// 1 ファイルを同じフォルダの同じ名前の .jpg に変換し、その結果を返す
+        /// </summary>
+        static string ConvertFile(string path)
+        {
+            if (!File.Exists(path))
+            {
+                return Resources.Status_FileNotFound;
+            }
+            string outputPath = Path.ChangeExtension(path, ".jpg");
+            if (string.Equals(outputPath, path, StringComparison.OrdinalIgnoreCase))
+            {
+                return Resources.Status_Skipped;
+            }
+            try
+            {
+                using (var image = new MagickImage(path))
+                {
+                    image.Write(outputPath, MagickFormat.Jpeg);
+                }
+                return Resources.Status_FileConverted;
+            }
+            catch (MagickException ex)
+            {
+                return string.Format(Resources.Error_FileOperation, ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 変換中かどうかに合わせてボタンを切り替える
+        /// </summary>
+        void SetConverting(bool converting)
+        {
+            buttonAddPictures.Enabled = buttonAddFolder.Enabled = buttonClearList.Enabled = buttonConvertAll.Enabled = !converting;
+            buttonCancel.Enabled = converting;
+        }
+
+        /// <summary>
+        /// 進捗を状態表示と進捗バーに出し、進捗イベントを起こす
+        /// </summary>
+        protected virtual void OnProgressChanged(ProgressEventArgs e)
+        {
+            statusLabel.Text = string.Format(Resources.Status_Converting, e.Current, e.Total, e.CurrentFileName);
+            progressBar.Value = e.Percentage;
+            ProgressChanged?.Invoke(this, e);
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using ImageMagick;
@@ -84,6 +85,20 @@ namespace RawExport
         }
 
         /// <summary>
+        /// 変換を、メッセージを処理しながら終わるまで実行する
+        /// </summary>
+        void Convert()
+        {
+            Task task = form.ConvertAllAsync();
+            while (!task.IsCompleted)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            task.GetAwaiter().GetResult();
+        }
+
+        /// <summary>
         /// 表示テキストでツールバーのボタンを探す
         /// </summary>
         ToolStripItem Button(string text)
@@ -114,6 +129,78 @@ namespace RawExport
 
             Button(Resources.UI_ClearList).PerformClick();
             Assert.Empty(Rows());
+        }
+
+        /// <summary>
+        /// すべての画像が JPEG に変換され、進捗が 1 件ずつ報告される
+        /// </summary>
+        [Fact]
+        public void ConvertAllWritesJpegBesideEachPicture()
+        {
+            form.AddFiles(new[] { MakePicture("first.png", 40, 30), MakePicture("second.tif", 20, 10) });
+            var progress = new List<string>();
+            form.ProgressChanged += (sender, e) => progress.Add($"{e.Current}/{e.Total} {e.CurrentFileName}");
+
+            Convert();
+
+            Assert.Equal(new[] { "1/2 first.png", "2/2 second.tif" }, progress);
+            foreach (var (name, width, height) in new[] { ("first", 40, 30), ("second", 20, 10) })
+            {
+                var info = new MagickImageInfo(Path.Combine(folder, name + ".jpg"));
+                Assert.Equal((MagickFormat.Jpeg, (uint)width, (uint)height), (info.Format, info.Width, info.Height));
+            }
+            Assert.All(Rows().Values, row => Assert.Equal(Resources.Status_FileConverted, row[7]));
+            Assert.Equal(string.Format(Resources.Msg_ProcessingComplete, 2), Assert.Single(messages));
+        }
+
+        /// <summary>
+        /// 最初のファイルの変換中に取り消すと、残りは変換されない
+        /// </summary>
+        [Fact]
+        public void CancelStopsBeforeTheNextFile()
+        {
+            form.AddFiles(new[] { MakePicture("first.png", 40, 30), MakePicture("second.png", 20, 10) });
+            ToolStripItem cancel = Button(Resources.Button_Cancel);
+            form.ProgressChanged += (sender, e) => cancel.PerformClick();
+
+            Convert();
+
+            var rows = Rows();
+            Assert.Equal(Resources.Status_FileConverted, rows["first.png"][7]);
+            Assert.Equal(Resources.Status_FileCancelled, rows["second.png"][7]);
+            Assert.False(File.Exists(Path.Combine(folder, "second.jpg")));
+            Assert.Equal(string.Format(Resources.Msg_CancelledCount, 1), Assert.Single(messages));
+        }
+
+        /// <summary>
+        /// JPEG の入力は上書きされず、一覧に載せた後で消えたファイルはそう表示される
+        /// </summary>
+        [Fact]
+        public void ConvertAllSkipsJpegInputAndReportsMissingFile()
+        {
+            string jpeg = MakePicture("photo.jpg", 40, 30);
+            form.AddFiles(new[] { jpeg, MakePicture("gone.png", 20, 10) });
+            File.Delete(Path.Combine(folder, "gone.png"));
+            DateTime written = File.GetLastWriteTimeUtc(jpeg);
+
+            Convert();
+
+            var rows = Rows();
+            Assert.Equal(Resources.Status_Skipped, rows["photo.jpg"][7]);
+            Assert.Equal(Resources.Status_FileNotFound, rows["gone.png"][7]);
+            Assert.Equal(written, File.GetLastWriteTimeUtc(jpeg));
+            Assert.Equal(string.Format(Resources.Msg_ProcessingComplete, 0), Assert.Single(messages));
+        }
+
+        /// <summary>
+        /// 一覧が空なら変換せずに知らせる
+        /// </summary>
+        [Fact]
+        public void ConvertAllWithEmptyListOnlyTellsTheUser()
+        {
+            Convert();
+
+            Assert.Equal(Resources.Msg_NoFilesToProcess, Assert.Single(messages));
         }
     }
 }
